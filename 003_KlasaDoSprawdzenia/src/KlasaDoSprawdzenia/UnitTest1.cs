@@ -69,5 +69,44 @@ namespace KlasaDoSprawdzenia
             //Assert
             Assert.AreEqual(oczekiwany_wynik, twój_wynik);
         }
+
+        [TestMethod]
+        public void TestOdejmowania()
+        {
+            //Arrange
+            ClassToTest test = new ClassToTest();
+
+            //Act
+            int twój_wynik = test.Odejmowanie(3, 6);
+
+            //Assert
+            Assert.AreEqual(-3, twój_wynik);
+        }
+
+        [TestMethod]
+        public void TestMnożenia()
+        {
+            //Arrange
+            ClassToTest test = new ClassToTest();
+
+            //Act
+            int twój_wynik = test.Mnożenie(10, 12);
+
+            //Assert
+            Assert.AreEqual(120, twój_wynik);
+        }
+
+        [TestMethod]
+        public void TestDzielenia()
+        {
+            //Arrange
+            ClassToTest test = new ClassToTest();
+
+            //Act
+            int twój_wynik = test.Dzielenie(-7, 2);
+
+            //Assert
+            Assert.AreEqual(-3, twój_wynik);
+        }
     }
 }
