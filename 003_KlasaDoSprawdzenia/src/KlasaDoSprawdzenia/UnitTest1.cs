@@ -38,9 +38,7 @@ namespace KlasaDoSprawdzenia
 
             int twój_wynik;
 
-            // The bound 3 is fixed, so new rows added to test_data are skipped unless it changes
-            // too.
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < test_data.Length; i++)
             {
                 twój_wynik = test.Dodawanie(test_data[i][0], test_data[i][1]);
                 Assert.AreEqual(test_data[i][2], twój_wynik);
